@@ -1,0 +1,15 @@
+namespace Common.EndOfTheDayClasses
+{
+    public class PaymentType
+    {
+        public double Amount { get; set; }
+
+        public int Qty { get; set; }
+
+        /// <summary>
+        /// Empty by default, so grouping by it never meets null unless assigned.
+        /// </summary>
+        public string PayMethod { get; set; } = string.Empty;
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace Common.EndOfTheDayClasses
+{
+    /// <summary>
+    /// Single-value holder for profit; zero when unset.
+    /// </summary>
+    public class ProfitClass
+    {
+        public double Profit { get; set; }
+    }
+    
+
+}
