@@ -46,6 +46,21 @@ namespace Common
         public Southwest southwest { get; set; }
     }
 
+    public class Geometry
+    {
+        public Bounds bounds { get; set; }
+        public Location location { get; set; }
+        public Viewport viewport { get; set; }
+    }
+
+    public class Result
+    {
+        public List<AddressComponent> address_components { get; set; }
+        public string formatted_address { get; set; }
+        public Geometry geometry { get; set; }
+        public List<string> types { get; set; }
+    }
+
     /// <summary>
     /// Top-level response; status must be checked before using results, which can be empty.
     /// </summary>

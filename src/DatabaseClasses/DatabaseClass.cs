@@ -32,8 +32,8 @@ namespace Common.DatabaseClasses
             }
         }
 
-        [Required(ErrorMessage = "Database name required")]
         public string _Database { get; set; }
+        [Required(ErrorMessage = "Database name required")]
         public string Database
         {
             get

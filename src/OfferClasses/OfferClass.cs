@@ -43,4 +43,16 @@ namespace Common.OfferClasses
 
         public string Department { get; set; } = string.Empty;
     }
+
+    /// <summary>
+    /// One product that an offer covers.
+    /// </summary>
+    public class OfferDetails
+    {
+        public int ID { get; set; }
+
+        public int OfferID { get; set; }
+
+        public int ProductID { get; set; }
+    }
 }
