@@ -14,9 +14,11 @@ namespace Common.Customer_Classes
         public string MemberType { get; set; }
 
         [Required(ErrorMessage = "Enter Months")]
+        [Range(1, int.MaxValue, ErrorMessage = "Enter Months")]
         public int Months { get; set; }
 
         [Required(ErrorMessage = "Required")]
+        [Range(1, int.MaxValue, ErrorMessage = "Required")]
         public int Times { get; set; }
     }
 }

@@ -8,6 +8,7 @@ namespace Common.Email_Classes
         public int ID { get; set; }
 
         [Required(ErrorMessage = "Please select a Email Address")]
+        [Range(1, int.MaxValue, ErrorMessage = "Please select a Email Address")]
         public int EmailID { get; set; }
 
         public int SendedPOSUser { get; set; }

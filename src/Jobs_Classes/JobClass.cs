@@ -9,6 +9,7 @@ namespace Common.Jobs_Classes
         public int ID { get; set; }
 
         [Required(ErrorMessage = "Customer needed")]
+        [Range(1, int.MaxValue, ErrorMessage = "Customer needed")]
         public int CustomerID { get; set; }
 
         public string PhoneNo { get; set; } = string.Empty;

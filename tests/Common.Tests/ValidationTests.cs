@@ -1,5 +1,8 @@
 using Common.CustomerClasses;
+using Common.Customer_Classes;
 using Common.DatabaseClasses;
+using Common.Email_Classes;
+using Common.Jobs_Classes;
 using Common.UserClasses;
 using Xunit;
 
@@ -51,6 +54,28 @@ namespace Common.Tests
 
             Assert.Equal("", record["Database"]);
             Assert.True(record.IsValid);
+        }
+
+        [Fact]
+        public void UnsetSelectionsAndCountsShowTheirMessages()
+        {
+            var email = new SendEmailClass { ToEmail = "bob@example.com" };
+            var memberType = new MemberTypeClass { MemberType = "Gold" };
+            var job = new JobClass { Make = "Acme", Model = "X1", Fault = "No power", Color = "Red" };
+
+            Assert.Equal("Please select a Email Address", email["EmailID"]);
+            Assert.Equal("Enter Months", memberType["Months"]);
+            Assert.Equal("Required", memberType["Times"]);
+            Assert.Equal("Customer needed", job["CustomerID"]);
+
+            email.EmailID = 2;
+            memberType.Months = 12;
+            memberType.Times = 3;
+            job.CustomerID = 7;
+
+            Assert.True(email.IsValid);
+            Assert.True(memberType.IsValid);
+            Assert.True(job.IsValid);
         }
     }
 }
