@@ -56,8 +56,7 @@ namespace Common.ValidatorClass
             get
             {
                 // Runs the full object validation each time it is read.
-                bool isValid = string.IsNullOrEmpty(Error);
-                return isValid;
+                return string.IsNullOrEmpty(Error);
             }
         }
     }
